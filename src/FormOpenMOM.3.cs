@@ -8,27 +8,79 @@ namespace OpenMOM {
 public partial class FormOpenMOM : System.Windows.Forms.Form
 {
 	/// <summary>
+	/// 「計算」「図形出力」ボタンが Click されたとき
+	/// </summary>
+	private void cmdRun_Click(object sender, System.EventArgs e)
+	{
+		// The solver reads the saved model, so the form is saved first; without a file name
+		// Save As asks for one, and a cancelled dialog runs nothing.
+		StoreUnit();
+		if (pathFile == string.Empty) {
+			mnuSaveAs_Click(sender, e);
+			if (pathFile == string.Empty) {
+				return;
+			}
+		} else {
+			WriteFile(pathFile);
+		}
+		string args = (sender == btnPost) ? "-post"
+			: "-n " + nThread.ToString() + " -simd " + iSimd.ToString() + (bDouble ? " -double" : "")
+			+ (bZmatrix ? " -zmatrix" : "") + (bClose ? "" : " -pause");
+		try {
+			System.Diagnostics.Process.Start("omm.exe", args + " \"" + pathFile + "\"").Dispose();
+		} catch (Exception ex) {
+			MessageBox.Show(ex.Message, "omm.exe", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		}
+	}
+
+	/// <summary>
 	/// 「3D チャート表示」ボタンが Click されたとき
 	/// </summary>
 	private void btnEv3d_Click(object sender, System.EventArgs e)
 	{
+		StartViewer(bEv ? "ev.ev3" : "ev3d.htm", bEv ? "ev3d.exe" : null,
+			"-w " + Width3d.ToString() + " -h " + Height3d.ToString() + " -theta " + Theta3d.ToString() + " -phi " + Phi3d.ToString() + " ");
+	}
+
+	/// <summary>
+	/// 「図形出力表示2D」ボタンが Click されたとき
+	/// </summary>
+	private void btnEv2d_Click(object sender, System.EventArgs e)
+	{
+		StartViewer(bEv ? "ev.ev2" : "ev2d.htm", bEv ? "ev2d.exe" : null,
+			"-w " + Width2d.ToString() + " -h " + Height2d.ToString() + " ");
+	}
+
+	/// <summary>
+	/// 「数値出力」メニューの項目が Click されたとき
+	/// </summary>
+	private void cmdProcess_Click(object sender, System.EventArgs e)
+	{
+		StartViewer(((ToolStripMenuItem)sender).Text.Replace("&", string.Empty).Replace("...", string.Empty), null, null);
+	}
+
+	/// <summary>
+	/// Shows a result file: with a viewer, runs it with the options and the file name; without,
+	/// opens the file through the shell.
+	/// </summary>
+	private void StartViewer(string name, string viewer, string options)
+	{
 		try {
-			// bEv picks the viewer: true runs the external viewer on ev.ev3, false opens ev3d.htm
-			// through the shell so the default browser shows it. Both paths are relative, so they
+			// With a viewer the external program shows the file, without it the shell opens the
+			// file, so the default browser shows ev3d.htm. Both paths are relative, so they
 			// resolve against the current working directory, not the program folder.
-			string name = (bEv ? "ev.ev3" : "ev3d.htm");
 			if (!File.Exists(name)) {
 				MessageBox.Show("File " + name + " not found.", Application.ProductName);
 				return;
 			}
 			this.Cursor = Cursors.WaitCursor;
-			if (bEv) {
+			if (viewer != null) {
 				System.Diagnostics.Process proc = new System.Diagnostics.Process();
-				proc.StartInfo.FileName = "ev3d.exe";
+				proc.StartInfo.FileName = viewer;
 				// Width3d, Height3d, Theta3d and Phi3d are passed with ToString() under the
 				// current culture. The file name goes last and unquoted, which works because both
 				// names are fixed and contain no spaces.
-				proc.StartInfo.Arguments = "-w " + Width3d.ToString() + " -h " + Height3d.ToString() + " -theta " + Theta3d.ToString() + " -phi " + Phi3d.ToString() + " " + name;
+				proc.StartInfo.Arguments = options + name;
 				proc.Start();
 				// Dispose only frees the Process handle here. The viewer keeps running and is
 				// never waited on.
@@ -36,10 +88,12 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 			} else {
 				System.Diagnostics.Process.Start(name);
 			}
-			// This line is skipped when Start throws, because the empty catch swallows the
-			// exception. Then the form keeps the wait cursor and the user sees no message.
 			this.Cursor = Cursors.Default;
-		} catch {}
+		} catch (Exception ex) {
+			// A failed start resets the wait cursor and tells why.
+			this.Cursor = Cursors.Default;
+			MessageBox.Show(ex.Message, Application.ProductName);
+		}
 	}
 
 	/// <summary>

@@ -3089,6 +3089,10 @@ namespace OpenMOM
                 // 
                 this.cboNear2dContour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
                 this.cboNear2dContour.FormattingEnabled = true;
+                this.cboNear2dContour.Items.AddRange(new object[] {
+            "color",
+            "contour",
+            "color+contour"});
                 this.cboNear2dContour.Location = new System.Drawing.Point(775, 175);
                 this.cboNear2dContour.Name = "cboNear2dContour";
                 this.cboNear2dContour.Size = new System.Drawing.Size(126, 31);

@@ -80,13 +80,9 @@ namespace OpenMOM
 					// 1000, and 0.5 becomes 500.
 					double num2 = num / dScale[mScale];
 					txtRadiusAll1.Text = (double.Parse(txtRadiusAll1.Text) * num2).ToString();
-					lblRadiusAll1.Text = "[" + sScale[mScale] + "]";
-					lblRadius.Text = "[" + sScale[mScale] + "]";
-					grpOffset.Text = "offset[" + sScale[mScale] + "]";
+					ShowScale();
 					UpdateCoordName();
 					LoadUnit();
-					grpNear1d.Text = (bJapanese ? "近傍界線上分布図" : "Near field on lines") + "[" + sScale[mScale] + "]";
-					grpNear2d.Text = (bJapanese ? "近傍界面上分布図" : "Near field on planes") + "[" + sScale[mScale] + "]";
 					for (int i = 0; i < MaxNear1d; i++)
 					{
 						txtNear1dX1[i].Text = (double.Parse(txtNear1dX1[i].Text) * num2).ToString();
@@ -204,6 +200,7 @@ namespace OpenMOM
 			// Runs only after reading, because ReadFile fills Unit[] and numUnit, which LoadUnit
 			// and MakeLineData consume.
 			LoadUnit();
+			ShowUnitNumber();
 			MakeLineData();
 			PlotGeometry();
 		}
