@@ -77,8 +77,8 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 			if (viewer != null) {
 				System.Diagnostics.Process proc = new System.Diagnostics.Process();
 				proc.StartInfo.FileName = viewer;
-				// Width3d, Height3d, Theta3d and Phi3d are passed with ToString() under the
-				// current culture. The file name goes last and unquoted, which works because both
+				// The options hold the window sizes and angles, made with ToString() under the
+				// current culture. The file name goes last and unquoted, which works because the
 				// names are fixed and contain no spaces.
 				proc.StartInfo.Arguments = options + name;
 				proc.Start();

@@ -24,6 +24,8 @@ namespace OpenMOM
 		private int MaxFar1d = 10;
 		private int MaxNear1d = 10;
 		private int MaxNear2d = 10;
+		// The maxima that Options set; the form is sized by them at the next start.
+		private int nextMaxUnit, nextMaxFar1d, nextMaxNear1d, nextMaxNear2d;
 		private int mScale = 1;
 		private readonly double[] dScale = { 1, 1e-3, 1e-6, 1e-9 };
 		private readonly string[] sScale = { "m", "mm", "um", "nm" };
@@ -68,6 +70,10 @@ namespace OpenMOM
 		{
 			InitializeComponent();
 			ReadSettings();
+			nextMaxUnit = MaxUnit;
+			nextMaxFar1d = MaxFar1d;
+			nextMaxNear1d = MaxNear1d;
+			nextMaxNear2d = MaxNear2d;
 			Unit = new Unit_t[MaxUnit];
 			txtPos = new TextBox[] { txtX1, txtX2, txtX3, txtX4, txtY1, txtY2, txtY3, txtY4, txtZ1, txtZ2, txtZ3, txtZ4 };
 			theta = Theta3d;
@@ -177,10 +183,10 @@ namespace OpenMOM
 			{
 				using (StreamWriter sw = new StreamWriter(SettingsPath()))
 				{
-					sw.WriteLine("maxunit = {0}", MaxUnit);
-					sw.WriteLine("maxfar1d = {0}", MaxFar1d);
-					sw.WriteLine("maxnear1d = {0}", MaxNear1d);
-					sw.WriteLine("maxnear2d = {0}", MaxNear2d);
+					sw.WriteLine("maxunit = {0}", nextMaxUnit);
+					sw.WriteLine("maxfar1d = {0}", nextMaxFar1d);
+					sw.WriteLine("maxnear1d = {0}", nextMaxNear1d);
+					sw.WriteLine("maxnear2d = {0}", nextMaxNear2d);
 					sw.WriteLine("scale = {0}", mScale);
 					sw.WriteLine("ev = {0}", bEv ? 1 : 0);
 					sw.WriteLine("width2d = {0}", Width2d);

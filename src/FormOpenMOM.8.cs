@@ -171,7 +171,7 @@ namespace OpenMOM
 			NumericUpDown[] nud = { nudDivision0, nudDivision1, nudDivision2 };
 			for (int k = 0; k < 3; k++)
 			{
-				lbl[k].Text = (ndiv == 3 ? name[k] : (k == 0 ? "1-2" : k == 1 ? "1-4" : string.Empty)) + ":";
+				lbl[k].Text = (ndiv == 3) ? name[k] + ":" : new string[] { "1-2:", "1-4:", string.Empty }[k];
 				lbl[k].Enabled = nud[k].Enabled = k < ndiv;
 			}
 		}

@@ -20,10 +20,10 @@ namespace OpenMOM
 			frmOption frmOption1 = new frmOption(bJapanese);
 			try
 			{
-				frmOption1.nudMaxUnit.Value = MaxUnit;
-				frmOption1.nudMaxFar1d.Value = MaxFar1d;
-				frmOption1.nudMaxNear1d.Value = MaxNear1d;
-				frmOption1.nudMaxNear2d.Value = MaxNear2d;
+				frmOption1.nudMaxUnit.Value = nextMaxUnit;
+				frmOption1.nudMaxFar1d.Value = nextMaxFar1d;
+				frmOption1.nudMaxNear1d.Value = nextMaxNear1d;
+				frmOption1.nudMaxNear2d.Value = nextMaxNear2d;
 				frmOption1.rbnScale0.Checked = mScale == 0;
 				frmOption1.rbnScale1.Checked = mScale == 1;
 				frmOption1.rbnScale2.Checked = mScale == 2;
@@ -53,10 +53,10 @@ namespace OpenMOM
 				double num = dScale[mScale];
 				if (frmOption1.ShowDialog() == DialogResult.OK)
 				{
-					MaxUnit = (int)frmOption1.nudMaxUnit.Value;
-					MaxFar1d = (int)frmOption1.nudMaxFar1d.Value;
-					MaxNear1d = (int)frmOption1.nudMaxNear1d.Value;
-					MaxNear2d = (int)frmOption1.nudMaxNear2d.Value;
+					nextMaxUnit = (int)frmOption1.nudMaxUnit.Value;
+					nextMaxFar1d = (int)frmOption1.nudMaxFar1d.Value;
+					nextMaxNear1d = (int)frmOption1.nudMaxNear1d.Value;
+					nextMaxNear2d = (int)frmOption1.nudMaxNear2d.Value;
 					mScale = (frmOption1.rbnScale0.Checked ? 0 : (frmOption1.rbnScale1.Checked ? 1 : (frmOption1.rbnScale2.Checked ? 2 : 3)));
 					bEv = frmOption1.rbnEv0.Checked;
 					Width2d = (int)frmOption1.nudWindow2d0.Value;

@@ -109,8 +109,8 @@ namespace OpenMOM.Tests
 			string ini = Path.Combine(Application.StartupPath, "OpenMOM.ini");
 			try
 			{
-				Set("MaxUnit", 2000);
-				Set("MaxFar1d", 20);
+				Set("nextMaxUnit", 2000);
+				Set("nextMaxFar1d", 20);
 				Set("mScale", 0);
 				Set("nThread", 2);
 				Set("iSimd", 2);
