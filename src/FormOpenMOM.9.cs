@@ -69,12 +69,18 @@ namespace OpenMOM
 					}
 				}
 			}
-			double size = (nLine > 0) ? Math.Sqrt(Math.Pow(max[0] - min[0], 2) + Math.Pow(max[1] - min[1], 2) + Math.Pow(max[2] - min[2], 2)) : 0;
-			if (size <= 0)
+			// The diagonal of the bounding box fits the picture in every direction.
+			double[] center = new double[3];
+			double size = 0;
+			if (nLine > 0)
 			{
-				size = 1;
+				for (int k = 0; k < 3; k++)
+				{
+					center[k] = (min[k] + max[k]) / 2;
+					size += (max[k] - min[k]) * (max[k] - min[k]);
+				}
 			}
-			double[] center = { (nLine > 0) ? (min[0] + max[0]) / 2 : 0, (nLine > 0) ? (min[1] + max[1]) / 2 : 0, (nLine > 0) ? (min[2] + max[2]) / 2 : 0 };
+			size = (size > 0) ? Math.Sqrt(size) : 1;
 			double s = zoom * 0.9 * Math.Min(width, height) / size;
 			double x0 = width / 2.0, y0 = height / 2.0;
 			double st = Math.Sin(theta * Math.PI / 180), ct = Math.Cos(theta * Math.PI / 180);
@@ -87,6 +93,7 @@ namespace OpenMOM
 				return new PointF((float)(x0 + s * (-x * sp + y * cp)), (float)(y0 - s * (-x * ct * cp - y * ct * sp + z * st)));
 			};
 			float r = (float)(dNode * size * s / 2);
+			// By Line_t.mid: 1 wire, 2 plane, 3 and 4 the current unit's, 5 feed, 6 load.
 			Pen[] pens = { Pens.Black, Pens.Black, Pens.Black, Pens.Blue, Pens.Blue, Pens.Red, Pens.Green };
 			for (int i = 0; i < nLine; i++)
 			{

@@ -39,9 +39,15 @@ namespace OpenMOM.Tests
 		[Fact]
 		public void LoadThenStore_KeepsEveryLayoutFamily()
 		{
-			int[][] kinds = { new[] { 1, 1 }, new[] { 1, 2 }, new[] { 1, 11 }, new[] { 1, 12 }, new[] { 1, 13 }, new[] { 2, 3 }, new[] { 2, 11 }, new[] { 2, 12 }, new[] { 2, 13 }, new[] { 2, 22 } };
-			foreach (int[] kind in kinds)
+			// gtype, gkind and the boxes that show pos[0] and pos[1]
+			object[][] kinds = {
+				new object[] { 1, 1, "txtX1", "txtX2" }, new object[] { 1, 2, "txtX1", "txtX2" }, new object[] { 1, 11, "txtX1", "txtX2" },
+				new object[] { 1, 12, "txtY1", "txtY2" }, new object[] { 1, 13, "txtZ1", "txtZ2" }, new object[] { 2, 3, "txtX1", "txtX2" },
+				new object[] { 2, 11, "txtX1", "txtY1" }, new object[] { 2, 12, "txtY1", "txtZ1" }, new object[] { 2, 13, "txtZ1", "txtX1" },
+				new object[] { 2, 22, "txtX1", "txtX2" } };
+			foreach (object[] row in kinds)
 			{
+				int[] kind = { (int)row[0], (int)row[1] };
 				Unit_t u = NewUnit(kind[0], kind[1], "unit " + kind[1]);
 				if (kind[1] == 2)
 				{
@@ -50,6 +56,7 @@ namespace OpenMOM.Tests
 				}
 				Units[0] = u;
 				Call("LoadUnit");
+				Assert.Equal(new[] { "10", "20" }, new[] { Text((string)row[2]), Text((string)row[3]) });
 				if (kind[1] == 2)
 				{
 					// r and z in mm, phi in degrees
