@@ -14,14 +14,13 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 	{
 		// The solver reads the saved model, so the form is saved first; without a file name
 		// Save As asks for one, and a cancelled dialog runs nothing.
-		StoreUnit();
 		if (pathFile == string.Empty) {
 			mnuSaveAs_Click(sender, e);
-			if (pathFile == string.Empty) {
-				return;
-			}
 		} else {
-			WriteFile(pathFile);
+			mnuSave_Click(sender, e);
+		}
+		if (pathFile == string.Empty) {
+			return;
 		}
 		string args = (sender == btnPost) ? "-post"
 			: "-n " + nThread.ToString() + " -simd " + iSimd.ToString() + (bDouble ? " -double" : "")
