@@ -12,14 +12,14 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 	/// </summary>
 	private void cmdRun_Click(object sender, System.EventArgs e)
 	{
-		// The solver reads the saved model, so the form is saved first; without a file name
-		// Save As asks for one, and a cancelled dialog runs nothing.
-		if (pathFile == string.Empty) {
+		// The solver reads the saved model, so the form is saved first; while the model has no
+		// file (Save disabled) Save As asks for one, and a cancelled dialog runs nothing.
+		if (!mnuSave.Enabled) {
 			mnuSaveAs_Click(sender, e);
 		} else {
 			mnuSave_Click(sender, e);
 		}
-		if (pathFile == string.Empty) {
+		if (!mnuSave.Enabled) {
 			return;
 		}
 		string args = (sender == btnPost) ? "-post"

@@ -42,6 +42,7 @@ namespace OpenMOM
 
 		private void PlotGeometry()
 		{
+			lblGeometryPosition.Text = "theta=" + theta.ToString() + " phi=" + phi.ToString();
 			picGeometry.Invalidate();
 		}
 
@@ -151,7 +152,6 @@ namespace OpenMOM
 			theta -= e.Y - ptMouse.Y;
 			ptMouse = e.Location;
 			bMouseMoved = true;
-			lblGeometryPosition.Text = "theta=" + theta.ToString() + " phi=" + phi.ToString();
 			PlotGeometry();
 		}
 

@@ -38,7 +38,8 @@ namespace OpenMOM.Tests
 		[Fact]
 		public void Solver_ThenPost_ThenViewers()
 		{
-			Set("pathFile", Path.Combine(dir, "model.omm"));
+			Set("pathFile", WriteData("model.omm", "OpenMOM 2 0\nend\n"));
+			Call("OpenFile", Get<string>("pathFile"));
 			Set("nThread", 2);
 			Set("iSimd", 2);
 			Set("bDouble", true);
