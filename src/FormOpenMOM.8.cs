@@ -140,6 +140,17 @@ namespace OpenMOM
 			Unit[iUnit] = u;
 		}
 
+		/// <summary>
+		/// Unit[iUnit] to the controls and the unit number, then the view redrawn from every unit.
+		/// </summary>
+		private void ShowCurrentUnit()
+		{
+			LoadUnit();
+			ShowUnitNumber();
+			MakeLineData();
+			PlotGeometry();
+		}
+
 		private void ShowUnitNumber()
 		{
 			txtUnitNo.Text = (iUnit + 1).ToString();
@@ -215,10 +226,7 @@ namespace OpenMOM
 			{
 				iUnit = i;
 			}
-			LoadUnit();
-			ShowUnitNumber();
-			MakeLineData();
-			PlotGeometry();
+			ShowCurrentUnit();
 		}
 
 		/// <summary>
@@ -272,10 +280,7 @@ namespace OpenMOM
 			numUnit--;
 			Unit[numUnit] = null;
 			iUnit = Math.Min(iUnit, numUnit - 1);
-			LoadUnit();
-			ShowUnitNumber();
-			MakeLineData();
-			PlotGeometry();
+			ShowCurrentUnit();
 		}
 	}
 }

@@ -167,10 +167,7 @@ namespace OpenMOM
 				{
 					StoreUnit();
 					iUnit = lineData[i].gid;
-					LoadUnit();
-					ShowUnitNumber();
-					MakeLineData();
-					PlotGeometry();
+					ShowCurrentUnit();
 				}
 			}
 			bMouseDown = false;

@@ -199,10 +199,7 @@ namespace OpenMOM
 			mnuSave.Enabled = true;
 			// Runs only after reading, because ReadFile fills Unit[] and numUnit, which LoadUnit
 			// and MakeLineData consume.
-			LoadUnit();
-			ShowUnitNumber();
-			MakeLineData();
-			PlotGeometry();
+			ShowCurrentUnit();
 		}
 
 		private void mnuSave_Click(object sender, System.EventArgs e)
