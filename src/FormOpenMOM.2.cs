@@ -10,8 +10,8 @@ namespace OpenMOM {
 				return;
 			}
 
-			using (StreamReader sr = new StreamReader(path, Encoding.Default)) {
-				try {
+			try {
+				using (StreamReader sr = new StreamReader(path, Encoding.Default)) {
 					string buffer;
 					string[] ss;
 					double scale = dScale[mScale];
@@ -199,22 +199,22 @@ namespace OpenMOM {
 					// import leaves the old count in place.
 					numUnit = count;
 				}
-				catch (Exception ex) {
-					MessageBox.Show("ReadFile_MOM\n" + ex.Message + "\n" + ex.StackTrace);
-				}
+			}
+			catch (Exception ex) {
+				MessageBox.Show("ReadFile_MOM\n" + ex.Message + "\n" + ex.StackTrace);
 			}
 		}
 
 		/// <summary>
 		/// Writes the solver input as "key = value" lines ending with "end". The writer is opened
-		/// before the try, so a failure partway still closes the file with whatever lines were
-		/// already written.
+		/// inside the try, so a file that cannot be opened shows the message, and a failure partway
+		/// still closes the file with whatever lines were already written.
 		/// </summary>
 		private void WriteFile(string path) {
 			this.Cursor = Cursors.WaitCursor;
 
-			using (StreamWriter sw = new StreamWriter(path, false, Encoding.Default)) {
-				try {
+			try {
+				using (StreamWriter sw = new StreamWriter(path, false, Encoding.Default)) {
 					double scale = dScale[mScale];
 					Version version = new Version(Application.ProductVersion);
 					sw.WriteLine("OpenMOM {0} {1}", version.Major, version.Minor);
@@ -449,13 +449,11 @@ namespace OpenMOM {
 
 					sw.WriteLine("end");
 				}
-				catch (Exception ex) {
-					MessageBox.Show(ex.Message, "writeFile", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				}
+			}
+			catch (Exception ex) {
+				MessageBox.Show(ex.Message, "writeFile", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
-			// If the StreamWriter constructor throws, for example on a bad path, this line is
-			// never reached.
 			this.Cursor = Cursors.Default;
 		}
 

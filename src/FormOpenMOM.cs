@@ -11,9 +11,10 @@ namespace OpenMOM
 	{
 		/// <summary>
 		/// Copies the current settings into the options dialog and, on OK, reads them back. When
-		/// the length unit changes, every length shown in the form is rescaled. Any exception, such
-		/// as a value outside a NumericUpDown range or an unparsable number, abandons the rest
-		/// silently. Fields assigned before the failure keep their new values.
+		/// the length unit changes, every length shown in the form is rescaled. An unparsable angle
+		/// or node size keeps its previous value. Any exception, such as a value outside a
+		/// NumericUpDown range or an unparsable length in the form, abandons the rest silently.
+		/// Fields assigned before the failure keep their new values.
 		/// </summary>
 		private void mnuOption_Click(object sender, System.EventArgs e)
 		{
@@ -67,11 +68,11 @@ namespace OpenMOM
 					Height3d = (int)frmOption1.nudWindow3d1.Value;
 					Fontsize3d = (int)frmOption1.nudWindow3d2.Value;
 					Fontname3d = frmOption1.cboWindows3d0.SelectedIndex;
-					Theta3d = double.Parse(frmOption1.txtWindow3d0.Text);
-					Phi3d = double.Parse(frmOption1.txtWindow3d1.Text);
+					Theta3d = double.TryParse(frmOption1.txtWindow3d0.Text, out var theta) ? theta : Theta3d;
+					Phi3d = double.TryParse(frmOption1.txtWindow3d1.Text, out var phi) ? phi : Phi3d;
 					iNode[0] = (frmOption1.chkWire.Checked ? 1 : 0);
 					iNode[1] = (frmOption1.chkPlane.Checked ? 1 : 0);
-					double.TryParse(frmOption1.txtNode.Text, out dNode);
+					dNode = double.TryParse(frmOption1.txtNode.Text, out var node) ? node : dNode;
 					bZmatrix = frmOption1.chkZmatrix.Checked;
 					bClose = frmOption1.chkClose.Checked;
 					// Conversion factor from the old unit to the new one. num holds the old
@@ -227,8 +228,9 @@ namespace OpenMOM
 		/// <summary>
 		/// Reads a native model file line by line into the form. A missing file returns at once.
 		/// Every other line is a "key = values" record whose tokens are split on whitespace.
-		/// Unknown keys and lines with too few tokens are skipped. Any parse exception stops the
-		/// read, keeps whatever was already loaded, and shows one message box.
+		/// Unknown keys and lines with too few tokens are skipped. Any parse exception, or a file
+		/// that cannot be opened, stops the read, keeps whatever was already loaded, and shows one
+		/// message box.
 		/// </summary>
 		private void ReadFile(string path)
 		{
@@ -237,9 +239,9 @@ namespace OpenMOM
 				return;
 			}
 			Cursor = Cursors.WaitCursor;
-			using (StreamReader streamReader = new StreamReader(path, Encoding.Default))
+			try
 			{
-				try
+				using (StreamReader streamReader = new StreamReader(path, Encoding.Default))
 				{
 					Regex regex = new Regex("\\s+");
 					string text;
@@ -766,10 +768,10 @@ namespace OpenMOM
 						}
 					}
 				}
-				catch (Exception ex)
-				{
-					MessageBox.Show(ex.Message, "readFile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "readFile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			Cursor = Cursors.Default;
 		}

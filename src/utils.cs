@@ -476,6 +476,7 @@ namespace OpenMOM
 			g.DrawString("Z",
 						 font, System.Drawing.Brushes.Black,
 						 (float)(x0 + 1.2 * x - 6), (float)(y0 - 1.2 * y - 6));
+			font.Dispose();
 		}
 		/// <summary>
 		/// Returns the first segment within 8 pixels, not the closest, or -1 if none. With reverse
