@@ -68,11 +68,11 @@ namespace OpenMOM
 					Height3d = (int)frmOption1.nudWindow3d1.Value;
 					Fontsize3d = (int)frmOption1.nudWindow3d2.Value;
 					Fontname3d = frmOption1.cboWindows3d0.SelectedIndex;
-					Theta3d = double.TryParse(frmOption1.txtWindow3d0.Text, out var theta) ? theta : Theta3d;
-					Phi3d = double.TryParse(frmOption1.txtWindow3d1.Text, out var phi) ? phi : Phi3d;
+					Parse(frmOption1.txtWindow3d0.Text, ref Theta3d);
+					Parse(frmOption1.txtWindow3d1.Text, ref Phi3d);
 					iNode[0] = (frmOption1.chkWire.Checked ? 1 : 0);
 					iNode[1] = (frmOption1.chkPlane.Checked ? 1 : 0);
-					dNode = double.TryParse(frmOption1.txtNode.Text, out var node) ? node : dNode;
+					Parse(frmOption1.txtNode.Text, ref dNode);
 					bZmatrix = frmOption1.chkZmatrix.Checked;
 					bClose = frmOption1.chkClose.Checked;
 					// Conversion factor from the old unit to the new one. num holds the old
