@@ -47,15 +47,5 @@ namespace OpenMOM
             maxLabel.Enabled = (labelEnabled = boxEnabled);
             minLabel.Enabled = labelEnabled;
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            // components may be null; base.Dispose still runs either way.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
