@@ -118,13 +118,13 @@ namespace OpenMOM
 			Regex regex = new Regex("\\s+");
 			foreach (string line in File.ReadAllLines(SettingsPath()))
 			{
-				string[] array = regex.Split(line.Trim());
-				if (array.Length < 3 || array[1] != "=")
+				string[] tokens = regex.Split(line.Trim());
+				if (tokens.Length < 3 || tokens[1] != "=")
 				{
 					continue;
 				}
-				string s = array[2];
-				switch (array[0])
+				string s = tokens[2];
+				switch (tokens[0])
 				{
 				case "maxunit": Parse(s, ref MaxUnit); break;
 				case "maxfar1d": Parse(s, ref MaxFar1d); break;

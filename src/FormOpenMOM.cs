@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace OpenMOM
 {
@@ -51,7 +50,7 @@ namespace OpenMOM
 				StoreUnit();
 				// Captured before the dialog can change mScale; it is needed to rescale the text
 				// fields that hold lengths in the old unit.
-				double num = dScale[mScale];
+				double oldScale = dScale[mScale];
 				if (frmOption1.ShowDialog() == DialogResult.OK)
 				{
 					nextMaxUnit = (int)frmOption1.nudMaxUnit.Value;
@@ -75,31 +74,30 @@ namespace OpenMOM
 					Parse(frmOption1.txtNode.Text, ref dNode);
 					bZmatrix = frmOption1.chkZmatrix.Checked;
 					bClose = frmOption1.chkClose.Checked;
-					// Conversion factor from the old unit to the new one. num holds the old
-					// dScale, so values stored in the old unit become the same physical length in
-					// the new one. For example, dScale 1.0 before and 0.001 after gives num2 =
-					// 1000, and 0.5 becomes 500.
-					double num2 = num / dScale[mScale];
-					txtRadiusAll1.Text = (double.Parse(txtRadiusAll1.Text) * num2).ToString();
+					// Conversion factor from the old unit to the new one, so values stored in the
+					// old unit become the same physical length in the new one. For example,
+					// dScale 1.0 before and 0.001 after gives factor = 1000, and 0.5 becomes 500.
+					double factor = oldScale / dScale[mScale];
+					txtRadiusAll1.Text = (double.Parse(txtRadiusAll1.Text) * factor).ToString();
 					ShowScale();
 					UpdateCoordName();
 					LoadUnit();
 					for (int i = 0; i < MaxNear1d; i++)
 					{
-						txtNear1dX1[i].Text = (double.Parse(txtNear1dX1[i].Text) * num2).ToString();
-						txtNear1dX2[i].Text = (double.Parse(txtNear1dX2[i].Text) * num2).ToString();
-						txtNear1dY1[i].Text = (double.Parse(txtNear1dY1[i].Text) * num2).ToString();
-						txtNear1dY2[i].Text = (double.Parse(txtNear1dY2[i].Text) * num2).ToString();
-						txtNear1dZ1[i].Text = (double.Parse(txtNear1dZ1[i].Text) * num2).ToString();
-						txtNear1dZ2[i].Text = (double.Parse(txtNear1dZ2[i].Text) * num2).ToString();
+						txtNear1dX1[i].Text = (double.Parse(txtNear1dX1[i].Text) * factor).ToString();
+						txtNear1dX2[i].Text = (double.Parse(txtNear1dX2[i].Text) * factor).ToString();
+						txtNear1dY1[i].Text = (double.Parse(txtNear1dY1[i].Text) * factor).ToString();
+						txtNear1dY2[i].Text = (double.Parse(txtNear1dY2[i].Text) * factor).ToString();
+						txtNear1dZ1[i].Text = (double.Parse(txtNear1dZ1[i].Text) * factor).ToString();
+						txtNear1dZ2[i].Text = (double.Parse(txtNear1dZ2[i].Text) * factor).ToString();
 					}
 					for (int j = 0; j < MaxNear2d; j++)
 					{
-						txtNear2dC0[j].Text = (double.Parse(txtNear2dC0[j].Text) * num2).ToString();
-						txtNear2dH1[j].Text = (double.Parse(txtNear2dH1[j].Text) * num2).ToString();
-						txtNear2dH2[j].Text = (double.Parse(txtNear2dH2[j].Text) * num2).ToString();
-						txtNear2dV1[j].Text = (double.Parse(txtNear2dV1[j].Text) * num2).ToString();
-						txtNear2dV2[j].Text = (double.Parse(txtNear2dV2[j].Text) * num2).ToString();
+						txtNear2dC0[j].Text = (double.Parse(txtNear2dC0[j].Text) * factor).ToString();
+						txtNear2dH1[j].Text = (double.Parse(txtNear2dH1[j].Text) * factor).ToString();
+						txtNear2dH2[j].Text = (double.Parse(txtNear2dH2[j].Text) * factor).ToString();
+						txtNear2dV1[j].Text = (double.Parse(txtNear2dV1[j].Text) * factor).ToString();
+						txtNear2dV2[j].Text = (double.Parse(txtNear2dV2[j].Text) * factor).ToString();
 					}
 					PlotGeometry();
 				}
@@ -184,7 +182,7 @@ namespace OpenMOM
 		{
 			Initialize();
 			string extension = Path.GetExtension(path).ToLower();
-			if (!(extension == ".omm"))
+			if (extension != ".omm")
 			{
 				if (extension != ".mom")
 				{
@@ -244,148 +242,147 @@ namespace OpenMOM
 				using (StreamReader streamReader = new StreamReader(path, Encoding.Default))
 				{
 					Regex regex = new Regex("\\s+");
-					string text;
-					// num is the file version, encoded as major*10+minor from the "OpenMOM" header
-					// line, so "OpenMOM 1 3" gives 13. Without a header it stays 0 and the legacy
-					// key renames apply.
-					int num = 0;
+					string line;
+					// The file version, encoded as major*10+minor from the "OpenMOM" header line,
+					// so "OpenMOM 1 3" gives 13. Without a header it stays 0 and the legacy key
+					// renames apply.
+					int version = 0;
 					// Lengths in the file are divided by this factor when shown, so the text boxes
 					// hold values in the current display unit.
-					double num2 = dScale[mScale];
+					double scale = dScale[mScale];
 					numUnit = 0;
-					// num3, num4 and num5 are the next free slot for far1d, near1d and near2d plot
-					// rows. They are not bounded here, so more records than controls end the read
-					// through the catch.
-					int num3 = 0;
-					int num4 = 0;
-					int num5 = 0;
-					while ((text = streamReader.ReadLine()) != null)
+					// The next free slot for far1d, near1d and near2d plot rows. They are not
+					// bounded here, so more records than controls end the read through the catch.
+					int nFar1d = 0;
+					int nNear1d = 0;
+					int nNear2d = 0;
+					while ((line = streamReader.ReadLine()) != null)
 					{
-						text = text.Trim();
-						string[] array = regex.Split(text);
-						if (text.StartsWith("OpenMOM"))
+						line = line.Trim();
+						string[] tokens = regex.Split(line);
+						if (line.StartsWith("OpenMOM"))
 						{
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								int.TryParse(array[1], out var result);
-								int.TryParse(array[2], out var result2);
-								num = result * 10 + result2;
+								int.TryParse(tokens[1], out var major);
+								int.TryParse(tokens[2], out var minor);
+								version = major * 10 + minor;
 							}
 							continue;
 						}
-						if (text.StartsWith("end"))
+						if (line.StartsWith("end"))
 						{
 							break;
 						}
-						if (text.StartsWith("#"))
+						if (line.StartsWith("#"))
 						{
 							continue;
 						}
 						// Title text is everything after "= ", with the two characters past '='
 						// skipped, so it keeps inner spaces that the token split would lose.
-						if (text.StartsWith("title") && array.Length > 2)
+						if (line.StartsWith("title") && tokens.Length > 2)
 						{
-							int num6 = text.IndexOf('=');
-							txtTitle.Text = ((num6 >= 0) ? text.Substring(num6 + 2).Trim() : string.Empty);
+							int eq = line.IndexOf('=');
+							txtTitle.Text = ((eq >= 0) ? line.Substring(eq + 2).Trim() : string.Empty);
 							continue;
 						}
-						if (array.Length < 3 || !(array[1] == "="))
+						if (tokens.Length < 3 || tokens[1] != "=")
 						{
 							continue;
 						}
 						// Files before version 13 used the older far-field key names. They are
 						// renamed to the far1d keys so one switch handles both.
-						if (num < 13)
+						if (version < 13)
 						{
-							if (array[0] == "plotfar")
+							if (tokens[0] == "plotfar")
 							{
-								array[0] = "plotfar1d";
+								tokens[0] = "plotfar1d";
 							}
-							if (array[0] == "farstyle")
+							if (tokens[0] == "farstyle")
 							{
-								array[0] = "far1dstyle";
+								tokens[0] = "far1dstyle";
 							}
-							if (array[0] == "farcomponent")
+							if (tokens[0] == "farcomponent")
 							{
-								array[0] = "far1dcomponent";
+								tokens[0] = "far1dcomponent";
 							}
-							if (array[0] == "fardb")
+							if (tokens[0] == "fardb")
 							{
-								array[0] = "far1ddb";
+								tokens[0] = "far1ddb";
 							}
-							if (array[0] == "farscale")
+							if (tokens[0] == "farscale")
 							{
-								array[0] = "far1dscale";
+								tokens[0] = "far1dscale";
 							}
 						}
-						switch (array[0])
+						switch (tokens[0])
 						{
 						default:
 							continue;
 						case "frequency":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
-							txtFrequency0.Text = array[2];
-							txtFrequency1.Text = array[3];
-							nudFrequency.Value = Convert.ToInt32(array[4]);
+							txtFrequency0.Text = tokens[2];
+							txtFrequency1.Text = tokens[3];
+							nudFrequency.Value = Convert.ToInt32(tokens[4]);
 							continue;
 						// Mode 1 stores a length in the file unit and is divided by the scale.
 						// Mode 2 is stored unscaled. Any other mode is ignored.
 						case "radiusall":
-							if (array.Length <= 3)
+							if (tokens.Length <= 3)
 							{
 								continue;
 							}
-							int.TryParse(array[2], out var result3);
-							double.TryParse(array[3], out var result4);
-							if (result3 == 1)
+							int.TryParse(tokens[2], out var mode);
+							double.TryParse(tokens[3], out var radius);
+							if (mode == 1)
 							{
 								rbnRadiusAll1.Checked = true;
-								txtRadiusAll1.Text = (result4 / num2).ToString();
+								txtRadiusAll1.Text = (radius / scale).ToString();
 							}
 							else
 							{
-								if (result3 != 2)
+								if (mode != 2)
 								{
 									continue;
 								}
 								rbnRadiusAll0.Checked = true;
-								txtRadiusAll0.Text = result4.ToString();
+								txtRadiusAll0.Text = radius.ToString();
 							}
 							continue;
 						case "ground":
-							if (array.Length <= 2)
+							if (tokens.Length <= 2)
 							{
 								continue;
 							}
-							chkGround.Checked = array[2] == "1";
+							chkGround.Checked = tokens[2] == "1";
 							continue;
 						case "z0":
-							if (array.Length <= 2)
+							if (tokens.Length <= 2)
 							{
 								continue;
 							}
-							txtZ0.Text = array[2];
+							txtZ0.Text = tokens[2];
 							continue;
 						case "planewave":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
 							chkPlanewave.Checked = true;
-							txtPlanewaveAngle0.Text = array[2];
-							txtPlanewaveAngle1.Text = array[3];
-							rbnPlanewavePol0.Checked = int.Parse(array[4]) == 1;
-							rbnPlanewavePol1.Checked = int.Parse(array[4]) == 2;
-							rbnPlanewavePol2.Checked = int.Parse(array[4]) == 3;
-							rbnPlanewavePol3.Checked = int.Parse(array[4]) == 4;
-							rbnPlanewavePol4.Checked = int.Parse(array[4]) == 5;
-							if (array.Length > 6)
+							txtPlanewaveAngle0.Text = tokens[2];
+							txtPlanewaveAngle1.Text = tokens[3];
+							rbnPlanewavePol0.Checked = int.Parse(tokens[4]) == 1;
+							rbnPlanewavePol1.Checked = int.Parse(tokens[4]) == 2;
+							rbnPlanewavePol2.Checked = int.Parse(tokens[4]) == 3;
+							rbnPlanewavePol3.Checked = int.Parse(tokens[4]) == 4;
+							rbnPlanewavePol4.Checked = int.Parse(tokens[4]) == 5;
+							if (tokens.Length > 6)
 							{
-								txtPlanewavePol0.Text = array[5];
-								txtPlanewavePol1.Text = array[6];
+								txtPlanewavePol0.Text = tokens[5];
+								txtPlanewavePol1.Text = tokens[6];
 							}
 							continue;
 						case "geometry":
@@ -394,22 +391,20 @@ namespace OpenMOM
 							// (ndiv) follow the first four tokens. Records that are too short are
 							// dropped whole. There is no bounds check against the size of Unit[].
 							Unit_t unit = new Unit_t();
-							int.TryParse(array[2], out unit.gtype);
-							int.TryParse(array[3], out unit.gkind);
+							int.TryParse(tokens[2], out unit.gtype);
+							int.TryParse(tokens[3], out unit.gkind);
 							GeometryDataNumber(unit.gtype, unit.gkind, out var nx, out var ndiv);
-							if (nx + ndiv > array.Length - 4)
+							if (nx + ndiv > tokens.Length - 4)
 							{
 								continue;
 							}
-							int num7 = 0;
-							while (num7 < nx)
+							for (int k = 0; k < nx; k++)
 							{
-								double.TryParse(array[4 + num7], out unit.pos[num7]);
-								num7++;
+								double.TryParse(tokens[4 + k], out unit.pos[k]);
 							}
 							for (int j = 0; j < ndiv; j++)
 							{
-								int.TryParse(array[4 + nx + j], out unit.div[j]);
+								int.TryParse(tokens[4 + nx + j], out unit.div[j]);
 							}
 							Unit[numUnit] = unit;
 							numUnit++;
@@ -419,350 +414,350 @@ namespace OpenMOM
 						// record, so they must follow a "geometry" line. Before any geometry they
 						// are ignored.
 						case "feed":
-							if (array.Length <= 3 || numUnit <= 0)
+							if (tokens.Length <= 3 || numUnit <= 0)
 							{
 								continue;
 							}
 							Unit[numUnit - 1].ifeed = true;
-							double.TryParse(array[2], out Unit[numUnit - 1].feed[0]);
-							double.TryParse(array[3], out Unit[numUnit - 1].feed[1]);
+							double.TryParse(tokens[2], out Unit[numUnit - 1].feed[0]);
+							double.TryParse(tokens[3], out Unit[numUnit - 1].feed[1]);
 							continue;
 						case "load":
-							if (array.Length <= 3 || numUnit <= 0)
+							if (tokens.Length <= 3 || numUnit <= 0)
 							{
 								continue;
 							}
-							int.TryParse(array[2], out Unit[numUnit - 1].iload);
-							double.TryParse(array[3], out Unit[numUnit - 1].load);
+							int.TryParse(tokens[2], out Unit[numUnit - 1].iload);
+							double.TryParse(tokens[3], out Unit[numUnit - 1].load);
 							continue;
 						case "radius":
-							if (array.Length <= 2 || numUnit <= 0)
+							if (tokens.Length <= 2 || numUnit <= 0)
 							{
 								continue;
 							}
 							Unit[numUnit - 1].iradius = true;
-							double.TryParse(array[2], out Unit[numUnit - 1].radius);
+							double.TryParse(tokens[2], out Unit[numUnit - 1].radius);
 							continue;
 						case "offset":
-							if (array.Length <= 4 || numUnit <= 0)
+							if (tokens.Length <= 4 || numUnit <= 0)
 							{
 								continue;
 							}
-							double.TryParse(array[2], out Unit[numUnit - 1].offset[0]);
-							double.TryParse(array[3], out Unit[numUnit - 1].offset[1]);
-							double.TryParse(array[4], out Unit[numUnit - 1].offset[2]);
+							double.TryParse(tokens[2], out Unit[numUnit - 1].offset[0]);
+							double.TryParse(tokens[3], out Unit[numUnit - 1].offset[1]);
+							double.TryParse(tokens[4], out Unit[numUnit - 1].offset[2]);
 							continue;
 						case "name":
-							if (array.Length > 2 && numUnit > 0)
+							if (tokens.Length > 2 && numUnit > 0)
 							{
 								// Name keeps the raw text after "= " and is not trimmed.
-								Unit[numUnit - 1].name = ((text.IndexOf('=') >= 0) ? text.Substring(text.IndexOf('=') + 2) : string.Empty);
+								Unit[numUnit - 1].name = ((line.IndexOf('=') >= 0) ? line.Substring(line.IndexOf('=') + 2) : string.Empty);
 							}
 							continue;
 						case "matchingloss":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkMatchingloss.Checked = array[2] == "1";
+								chkMatchingloss.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "plotcurrent":
-							if (array.Length > 3)
+							if (tokens.Length > 3)
 							{
-								chkCurrent2d.Checked = array[2] == "1";
-								chkCurrent3d.Checked = array[3] == "1";
+								chkCurrent2d.Checked = tokens[2] == "1";
+								chkCurrent3d.Checked = tokens[3] == "1";
 							}
 							continue;
 						case "plotfrequency":
-							if (array.Length <= 5)
+							if (tokens.Length <= 5)
 							{
 								continue;
 							}
-							chkFreq0.Checked = array[2] == "1";
-							chkFreq1.Checked = array[3] == "1";
+							chkFreq0.Checked = tokens[2] == "1";
+							chkFreq1.Checked = tokens[3] == "1";
 							// The three "plotfrequency" plot types always switch to automatic
 							// range, because this key carries no min or max values.
 							chkFreq1Auto.Checked = true;
-							chkFreq2.Checked = array[4] == "1";
+							chkFreq2.Checked = tokens[4] == "1";
 							chkFreq2Auto.Checked = true;
-							chkFreq3.Checked = array[5] == "1";
+							chkFreq3.Checked = tokens[5] == "1";
 							chkFreq3Auto.Checked = true;
 							continue;
 						case "plotsmith":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkFreq0.Checked = array[2] == "1";
+								chkFreq0.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "plotzin":
-							if (array.Length <= 2)
+							if (tokens.Length <= 2)
 							{
 								continue;
 							}
 							// Value 1 means enabled with an automatic range and 2 means enabled
 							// with an explicit min, max and division count. Any other value
 							// disables the plot.
-							chkFreq1.Checked = array[2] == "1" || array[2] == "2";
-							chkFreq1Auto.Checked = array[2] == "1";
-							if (array.Length > 5 && array[2] == "2")
+							chkFreq1.Checked = tokens[2] == "1" || tokens[2] == "2";
+							chkFreq1Auto.Checked = tokens[2] == "1";
+							if (tokens.Length > 5 && tokens[2] == "2")
 							{
-								txtFreq1Min.Text = array[3];
-								txtFreq1Max.Text = array[4];
-								nudFreq1.Value = int.Parse(array[5]);
+								txtFreq1Min.Text = tokens[3];
+								txtFreq1Max.Text = tokens[4];
+								nudFreq1.Value = int.Parse(tokens[5]);
 							}
 							continue;
 						case "plotyin":
-							if (array.Length <= 2)
+							if (tokens.Length <= 2)
 							{
 								continue;
 							}
-							chkFreq2.Checked = array[2] == "1" || array[2] == "2";
-							chkFreq2Auto.Checked = array[2] == "1";
-							if (array.Length > 5 && array[2] == "2")
+							chkFreq2.Checked = tokens[2] == "1" || tokens[2] == "2";
+							chkFreq2Auto.Checked = tokens[2] == "1";
+							if (tokens.Length > 5 && tokens[2] == "2")
 							{
 								// Stored values are multiplied by 1000 for display, so a stored
 								// 0.02 appears as 20.
-								txtFreq2Min.Text = (double.Parse(array[3]) * 1000.0).ToString();
-								txtFreq2Max.Text = (double.Parse(array[4]) * 1000.0).ToString();
-								nudFreq2.Value = int.Parse(array[5]);
+								txtFreq2Min.Text = (double.Parse(tokens[3]) * 1000.0).ToString();
+								txtFreq2Max.Text = (double.Parse(tokens[4]) * 1000.0).ToString();
+								nudFreq2.Value = int.Parse(tokens[5]);
 							}
 							continue;
 						case "plotref":
-							if (array.Length <= 2)
+							if (tokens.Length <= 2)
 							{
 								continue;
 							}
-							chkFreq3.Checked = array[2] == "1" || array[2] == "2";
-							chkFreq3Auto.Checked = array[2] == "1";
-							if (array.Length > 5 && array[2] == "2")
+							chkFreq3.Checked = tokens[2] == "1" || tokens[2] == "2";
+							chkFreq3Auto.Checked = tokens[2] == "1";
+							if (tokens.Length > 5 && tokens[2] == "2")
 							{
-								txtFreq3Min.Text = array[3];
-								txtFreq3Max.Text = array[4];
-								nudFreq3.Value = int.Parse(array[5]);
+								txtFreq3Min.Text = tokens[3];
+								txtFreq3Max.Text = tokens[4];
+								nudFreq3.Value = int.Parse(tokens[5]);
 							}
 							continue;
 						case "plotfar0d":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
-							txtGainTheta.Text = array[2];
-							txtGainPhi.Text = array[3];
-							chkFreq4.Checked = array[4] == "1" || array[4] == "2";
-							chkFreq4Auto.Checked = array[4] == "1";
-							if (array.Length > 7 && array[4] == "2")
+							txtGainTheta.Text = tokens[2];
+							txtGainPhi.Text = tokens[3];
+							chkFreq4.Checked = tokens[4] == "1" || tokens[4] == "2";
+							chkFreq4Auto.Checked = tokens[4] == "1";
+							if (tokens.Length > 7 && tokens[4] == "2")
 							{
-								txtFreq4Min.Text = array[5];
-								txtFreq4Max.Text = array[6];
-								nudFreq4.Value = int.Parse(array[7]);
+								txtFreq4Min.Text = tokens[5];
+								txtFreq4Max.Text = tokens[6];
+								nudFreq4.Value = int.Parse(tokens[7]);
 							}
 							continue;
 						case "freqdiv":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								nudFreqDiv.Value = int.Parse(array[2]);
+								nudFreqDiv.Value = int.Parse(tokens[2]);
 							}
 							continue;
 						case "plotfar1d":
-							if (array.Length <= 3)
+							if (tokens.Length <= 3)
 							{
 								continue;
 							}
-							chkFar1d[num3].Checked = true;
+							chkFar1d[nFar1d].Checked = true;
 							// Unknown plane letters fall back to index 0 (X). An angle is read
 							// only for the V and H planes.
-							cboFar1dPlane[num3].SelectedIndex = ((array[2] == "X") ? 0 : ((array[2] == "Y") ? 1 : ((array[2] == "Z") ? 2 : ((array[2] == "V") ? 3 : ((array[2] == "H") ? 4 : 0)))));
-							nudFar1dDiv[num3].Value = int.Parse(array[3]);
-							if ((array[2] == "V" || array[2] == "H") && array.Length > 4)
+							cboFar1dPlane[nFar1d].SelectedIndex = ((tokens[2] == "X") ? 0 : ((tokens[2] == "Y") ? 1 : ((tokens[2] == "Z") ? 2 : ((tokens[2] == "V") ? 3 : ((tokens[2] == "H") ? 4 : 0)))));
+							nudFar1dDiv[nFar1d].Value = int.Parse(tokens[3]);
+							if ((tokens[2] == "V" || tokens[2] == "H") && tokens.Length > 4)
 							{
-								txtFar1dAngle[num3].Text = array[4];
+								txtFar1dAngle[nFar1d].Text = tokens[4];
 							}
-							num3++;
+							nFar1d++;
 							continue;
 						case "plotfar2d":
-							if (array.Length <= 3)
+							if (tokens.Length <= 3)
 							{
 								continue;
 							}
 							chkFar2d.Checked = true;
-							nudFar2dDivision0.Value = int.Parse(array[2]);
-							nudFar2dDivision1.Value = int.Parse(array[3]);
+							nudFar2dDivision0.Value = int.Parse(tokens[2]);
+							nudFar2dDivision1.Value = int.Parse(tokens[3]);
 							continue;
 						case "plotnear1d":
-							if (array.Length <= 9)
+							if (tokens.Length <= 9)
 							{
 								continue;
 							}
-							chkNear1d[num4].Checked = true;
+							chkNear1d[nNear1d].Checked = true;
 							// Unknown component names fall back to index 0 (E).
-							cboNear1dComp[num4].SelectedIndex = ((array[2] == "E") ? 0 : ((array[2] == "Ex") ? 1 : ((array[2] == "Ey") ? 2 : ((array[2] == "Ez") ? 3 : ((array[2] == "H") ? 4 : ((array[2] == "Hx") ? 5 : ((array[2] == "Hy") ? 6 : ((array[2] == "Hz") ? 7 : 0))))))));
+							cboNear1dComp[nNear1d].SelectedIndex = ((tokens[2] == "E") ? 0 : ((tokens[2] == "Ex") ? 1 : ((tokens[2] == "Ey") ? 2 : ((tokens[2] == "Ez") ? 3 : ((tokens[2] == "H") ? 4 : ((tokens[2] == "Hx") ? 5 : ((tokens[2] == "Hy") ? 6 : ((tokens[2] == "Hz") ? 7 : 0))))))));
 							// Near-field coordinates are lengths and are converted to the display
 							// unit, as radiusall mode 1 is.
-							txtNear1dX1[num4].Text = (double.Parse(array[3]) / num2).ToString();
-							txtNear1dX2[num4].Text = (double.Parse(array[4]) / num2).ToString();
-							txtNear1dY1[num4].Text = (double.Parse(array[5]) / num2).ToString();
-							txtNear1dY2[num4].Text = (double.Parse(array[6]) / num2).ToString();
-							txtNear1dZ1[num4].Text = (double.Parse(array[7]) / num2).ToString();
-							txtNear1dZ2[num4].Text = (double.Parse(array[8]) / num2).ToString();
-							nudNear1dDiv[num4].Value = int.Parse(array[9]);
-							num4++;
+							txtNear1dX1[nNear1d].Text = (double.Parse(tokens[3]) / scale).ToString();
+							txtNear1dX2[nNear1d].Text = (double.Parse(tokens[4]) / scale).ToString();
+							txtNear1dY1[nNear1d].Text = (double.Parse(tokens[5]) / scale).ToString();
+							txtNear1dY2[nNear1d].Text = (double.Parse(tokens[6]) / scale).ToString();
+							txtNear1dZ1[nNear1d].Text = (double.Parse(tokens[7]) / scale).ToString();
+							txtNear1dZ2[nNear1d].Text = (double.Parse(tokens[8]) / scale).ToString();
+							nudNear1dDiv[nNear1d].Value = int.Parse(tokens[9]);
+							nNear1d++;
 							continue;
 						case "plotnear2d":
-							if (array.Length <= 10)
+							if (tokens.Length <= 10)
 							{
 								continue;
 							}
-							chkNear2d[num5].Checked = true;
-							cboNear2dComp[num5].SelectedIndex = ((array[2] == "E") ? 0 : ((array[2] == "Ex") ? 1 : ((array[2] == "Ey") ? 2 : ((array[2] == "Ez") ? 3 : ((array[2] == "H") ? 4 : ((array[2] == "Hx") ? 5 : ((array[2] == "Hy") ? 6 : ((array[2] == "Hz") ? 7 : 0))))))));
-							cboNear2dPlane[num5].SelectedIndex = ((array[3] == "X") ? 0 : ((array[3] == "Y") ? 1 : ((array[3] == "Z") ? 2 : 0)));
-							txtNear2dC0[num5].Text = (double.Parse(array[4]) / num2).ToString();
-							txtNear2dH1[num5].Text = (double.Parse(array[5]) / num2).ToString();
-							txtNear2dH2[num5].Text = (double.Parse(array[6]) / num2).ToString();
-							txtNear2dV1[num5].Text = (double.Parse(array[7]) / num2).ToString();
-							txtNear2dV2[num5].Text = (double.Parse(array[8]) / num2).ToString();
-							nudNear2dDivH[num5].Value = int.Parse(array[9]);
-							nudNear2dDivV[num5].Value = int.Parse(array[10]);
-							num5++;
+							chkNear2d[nNear2d].Checked = true;
+							cboNear2dComp[nNear2d].SelectedIndex = ((tokens[2] == "E") ? 0 : ((tokens[2] == "Ex") ? 1 : ((tokens[2] == "Ey") ? 2 : ((tokens[2] == "Ez") ? 3 : ((tokens[2] == "H") ? 4 : ((tokens[2] == "Hx") ? 5 : ((tokens[2] == "Hy") ? 6 : ((tokens[2] == "Hz") ? 7 : 0))))))));
+							cboNear2dPlane[nNear2d].SelectedIndex = ((tokens[3] == "X") ? 0 : ((tokens[3] == "Y") ? 1 : ((tokens[3] == "Z") ? 2 : 0)));
+							txtNear2dC0[nNear2d].Text = (double.Parse(tokens[4]) / scale).ToString();
+							txtNear2dH1[nNear2d].Text = (double.Parse(tokens[5]) / scale).ToString();
+							txtNear2dH2[nNear2d].Text = (double.Parse(tokens[6]) / scale).ToString();
+							txtNear2dV1[nNear2d].Text = (double.Parse(tokens[7]) / scale).ToString();
+							txtNear2dV2[nNear2d].Text = (double.Parse(tokens[8]) / scale).ToString();
+							nudNear2dDivH[nNear2d].Value = int.Parse(tokens[9]);
+							nudNear2dDivV[nNear2d].Value = int.Parse(tokens[10]);
+							nNear2d++;
 							continue;
 						case "far1ddb":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkFar1dScaledB.Checked = array[2] == "1";
+								chkFar1dScaledB.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "far1dscale":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
 							// An explicit scale record unchecks the auto-scale box, so the min and
 							// max values that follow are used.
 							chkFar1dScale.Checked = false;
-							txtFar1dScaleMin.Text = array[2];
-							txtFar1dScaleMax.Text = array[3];
-							nudFar1dScaleDiv.Value = int.Parse(array[4]);
+							txtFar1dScaleMin.Text = tokens[2];
+							txtFar1dScaleMax.Text = tokens[3];
+							nudFar1dScaleDiv.Value = int.Parse(tokens[4]);
 							continue;
 						case "far1dcomponent":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
-							chkFar1dComponent0.Checked = array[2] == "1";
-							chkFar1dComponent1.Checked = array[3] == "1";
-							chkFar1dComponent2.Checked = array[4] == "1";
+							chkFar1dComponent0.Checked = tokens[2] == "1";
+							chkFar1dComponent1.Checked = tokens[3] == "1";
+							chkFar1dComponent2.Checked = tokens[4] == "1";
 							continue;
 						case "far1dstyle":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								rbnFar1dStyle0.Checked = array[2] == "0";
-								rbnFar1dStyle1.Checked = array[2] == "1";
+								rbnFar1dStyle0.Checked = tokens[2] == "0";
+								rbnFar1dStyle1.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "far1dnorm":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkFar1dNorm.Checked = array[2] == "1";
+								chkFar1dNorm.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "far2ddb":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkFar2dScaledB.Checked = array[2] == "1";
+								chkFar2dScaledB.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "far2dscale":
-							if (array.Length <= 3)
+							if (tokens.Length <= 3)
 							{
 								continue;
 							}
 							chkFar2dScale.Checked = false;
-							txtFar2dScaleMin.Text = array[2];
-							txtFar2dScaleMax.Text = array[3];
+							txtFar2dScaleMin.Text = tokens[2];
+							txtFar2dScaleMax.Text = tokens[3];
 							continue;
 						case "far2dcomponent":
-							if (array.Length > 8)
+							if (tokens.Length > 8)
 							{
-								chkFar2dComponent0.Checked = array[2] == "1";
-								chkFar2dComponent1.Checked = array[3] == "1";
-								chkFar2dComponent2.Checked = array[4] == "1";
-								chkFar2dComponent3.Checked = array[5] == "1";
-								chkFar2dComponent4.Checked = array[6] == "1";
-								chkFar2dComponent5.Checked = array[7] == "1";
-								chkFar2dComponent6.Checked = array[8] == "1";
+								chkFar2dComponent0.Checked = tokens[2] == "1";
+								chkFar2dComponent1.Checked = tokens[3] == "1";
+								chkFar2dComponent2.Checked = tokens[4] == "1";
+								chkFar2dComponent3.Checked = tokens[5] == "1";
+								chkFar2dComponent4.Checked = tokens[6] == "1";
+								chkFar2dComponent5.Checked = tokens[7] == "1";
+								chkFar2dComponent6.Checked = tokens[8] == "1";
 							}
 							continue;
 						case "far2dobj":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								txtFar2dObj.Text = array[2];
+								txtFar2dObj.Text = tokens[2];
 							}
 							continue;
 						case "near1ddb":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkNear1dScaledB.Checked = array[2] == "1";
+								chkNear1dScaledB.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "near1dscale":
-							if (array.Length <= 4)
+							if (tokens.Length <= 4)
 							{
 								continue;
 							}
 							chkNear1dScale.Checked = false;
-							txtNear1dScaleMin.Text = array[2];
-							txtNear1dScaleMax.Text = array[3];
-							nudNear1dScaleDiv.Value = int.Parse(array[4]);
+							txtNear1dScaleMin.Text = tokens[2];
+							txtNear1dScaleMax.Text = tokens[3];
+							nudNear1dScaleDiv.Value = int.Parse(tokens[4]);
 							continue;
 						case "near1dnoinc":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkNear1dNoinc.Checked = array[2] == "1";
+								chkNear1dNoinc.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "near2ddim":
-							if (array.Length > 3)
+							if (tokens.Length > 3)
 							{
-								chkNear2d2d.Checked = array[2] == "1";
-								chkNear2d3d.Checked = array[3] == "1";
+								chkNear2d2d.Checked = tokens[2] == "1";
+								chkNear2d3d.Checked = tokens[3] == "1";
 							}
 							continue;
 						case "near2ddb":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkNear2dScaledB.Checked = array[2] == "1";
+								chkNear2dScaledB.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "near2dscale":
-							if (array.Length <= 3)
+							if (tokens.Length <= 3)
 							{
 								continue;
 							}
 							chkNear2dScale.Checked = false;
-							txtNear2dScaleMin.Text = array[2];
-							txtNear2dScaleMax.Text = array[3];
+							txtNear2dScaleMin.Text = tokens[2];
+							txtNear2dScaleMax.Text = tokens[3];
 							continue;
 						case "near2dcontour":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								cboNear2dContour.SelectedIndex = int.Parse(array[2]);
+								cboNear2dContour.SelectedIndex = int.Parse(tokens[2]);
 							}
 							continue;
 						case "near2dobj":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkNear2dObj.Checked = array[2] == "1";
+								chkNear2dObj.Checked = tokens[2] == "1";
 							}
 							continue;
 						case "near2dframe":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
 								chkNear2d2dA.Checked = true;
-								nudNear2dFrame.Value = int.Parse(array[2]);
+								nudNear2dFrame.Value = int.Parse(tokens[2]);
 							}
 							continue;
 						case "near2dnoinc":
-							if (array.Length > 2)
+							if (tokens.Length > 2)
 							{
-								chkNear2dNoinc.Checked = array[2] == "1";
+								chkNear2dNoinc.Checked = tokens[2] == "1";
 							}
 							continue;
 						}
