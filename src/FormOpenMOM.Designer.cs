@@ -3546,7 +3546,7 @@ namespace OpenMOM
                 this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
                 this.Text = "OpenMOM";
                 this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OpenMOM_FormClosing);
-                this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.mouseWheel);
+                this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.OpenMOM_MouseWheel);
                 this.Resize += new System.EventHandler(this.OpenMOM_Resize);
                 this.menuStrip.ResumeLayout(false);
                 this.menuStrip.PerformLayout();

@@ -173,7 +173,7 @@ namespace OpenMOM
 			bMouseDown = false;
 		}
 
-		private void mouseWheel(object sender, MouseEventArgs e)
+		private void OpenMOM_MouseWheel(object sender, MouseEventArgs e)
 		{
 			zoom = (e.Delta > 0) ? zoom * zoomStep : zoom / zoomStep;
 			PlotGeometry();

@@ -200,7 +200,7 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 			chkFar1d[i].CheckedChanged += new EventHandler(this.chkFar1d_CheckedChanged);
 			// All rows share one handler each. The handler finds its row by searching the arrays
 			// for sender, so controls must go into the arrays before the events are wired.
-			cboFar1dPlane[i].SelectedIndexChanged += new EventHandler(this.cboFar1dPlane_CheckedIndexChanged);
+			cboFar1dPlane[i].SelectedIndexChanged += new EventHandler(this.cboFar1dPlane_SelectedIndexChanged);
 			pnlFar1d.Controls.Add(lblFar1dNo[i]);
 			pnlFar1d.Controls.Add(chkFar1d[i]);
 			pnlFar1d.Controls.Add(cboFar1dPlane[i]);
@@ -525,9 +525,9 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// 「遠方界 1D」コンボ ボックスの Plane が CheckedIndexChanged されたとき
+	/// 「遠方界 1D」コンボ ボックスの Plane が SelectedIndexChanged されたとき
 	/// </summary>
-	private void cboFar1dPlane_CheckedIndexChanged(object sender, System.EventArgs e)
+	private void cboFar1dPlane_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
 		int i=0;
 		for (int j=0; j<MaxFar1d; j++) {

@@ -72,12 +72,12 @@ namespace OpenMOM
             InitializeComponent();
             // Must follow InitializeComponent, which creates the controls and gives them Japanese
             // text; this call then overwrites that text for the chosen language.
-            this.SetLanuage(bJapanese);
+            this.SetLanguage(bJapanese);
         }
         /// <summary>
         /// 言語 
         /// </summary>
-        private void SetLanuage(bool b)
+        private void SetLanguage(bool b)
         {
             this.Text = (b ? "オプション" : "Option");
             this.btnCancel.Text = (b ? "キャンセル" : "Cancel");
@@ -163,7 +163,7 @@ namespace OpenMOM
         private void btnHelp_Click(object sender, EventArgs e)
         {
             // Section titles are read from the controls at click time, so they follow the labels
-            // set by SetLanuage.
+            // set by SetLanguage.
             MessageBox.Show(
                 "[最大数]\n" +
                 "それぞれの最大数を指定してください。" +
