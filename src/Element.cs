@@ -1,7 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using OpenMOM;
-using System.Windows;
-
 namespace OpenMOM
 {
     public class Unit_t
@@ -14,14 +10,14 @@ namespace OpenMOM
         public int gtype = 1;
         public int gkind = 1;
         /// <summary>
-        /// Twelve values, which is four points of three coordinates each if laid out as x, y, z;
-        /// the shown code fixes only the length.
+        /// The kind's first coordinates, then its second, then its third; GeometryDataNumber
+        /// gives how many of the twelve are used.
         /// </summary>
-        public double []pos = new double[12];//mm
+        public double []pos = new double[12];//m, deg
         public int []div = new int[]{1,1,1};
-        public double[] feed = new double[] { 1.0, 0.0 };//mm/mm(f/D)
-        public double radius = 0.001;//mm
-        public double[] offset = new double[3];//mm
+        public double[] feed = new double[] { 1.0, 0.0 };//V, deg
+        public double radius = 0.001;//m
+        public double[] offset = new double[3];//m
         public float[] pcenter = new float[2];//pixel center values
         public string name = string.Empty;
        
