@@ -66,8 +66,8 @@ public partial class FormOpenMOM : System.Windows.Forms.Form
 	{
 		try {
 			// With a viewer the external program shows the file, without it the shell opens the
-			// file, so the default browser shows ev3d.htm. Both paths are relative, so they
-			// resolve against the current working directory, not the program folder.
+			// file, so the default browser shows ev2d.htm or ev3d.htm. Both paths are relative, so
+			// they resolve against the current working directory, not the program folder.
 			if (!File.Exists(name)) {
 				MessageBox.Show("File " + name + " not found.", Application.ProductName);
 				return;
